@@ -256,9 +256,8 @@ namespace MK2162A
                     break;
                 case 11:
                 case 12:
-                    // Cases 11 and 12 decide the sign by comparing the code with C_担当者 rather than
-                    // with a literal, so the pair only splits the same way as the other pairs if
-                    // that constant equals one of the two codes.
+                    // Cases 11 and 12 decide the sign by comparing the code with C_担当者 (11), so
+                    // the pair splits the same way as the other pairs; so do C_レジ and C_F設定.
                     if (Conversions.ToInteger(dROW["GITEMKUBN"]) == C_担当者)
                     {
                         if (Conversions.ToDecimal(dROW["GDATA1"]) >= 0)

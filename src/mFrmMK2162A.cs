@@ -1,9 +1,71 @@
+using System;
+using System.Data;
 using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+using MySqlConnector;
 
 namespace MK2162A
 {
     public partial class mFrmMK2162A : Form
     {
+        #region 定数・変数
+
+        // 点数引の対の先の項目区分（11/12, 15/16, 17/18）
+        private const int C_担当者 = 11;
+        private const int C_レジ = 15;
+        private const int C_F設定 = 17;
+
+        private string mstrSQL;
+        // 明細（URTZK）の取得行
+        private DataTable mudtOutTable_1;
+        // 値引（URTZM）の取得行
+        private DataTable mudtOutTable_2;
+        private int mintInitFlag;
+        private int mintInitFlag_Sub;
+
+        #endregion
+
+        public mFrmMK2162A()
+        {
+            InitializeComponent();
+        }
+
+        #region イベント
+
+        /// <summary>
+        /// 実行：集計テーブルを作り、明細と値引を取得して集計し、表示する
+        /// </summary>
+        private void btn実行_Click(object sender, EventArgs e)
+        {
+            ModMK2162A_Main.gblnItemRegno = this.chkレジ別.Checked;
+            ModMK2162A_Main.gblnItemTenpo = this.chk店舗計.Checked;
+            ModMK2162A_Main.gblnAllTenpo = this.chk全店計.Checked;
+
+            ModMK2162A_Main.gdtbMain = new DataTable();
+            ModMK2162A_Main.gdtbMain.Columns.Add("TENPO", typeof(int));
+            ModMK2162A_Main.gdtbMain.Columns.Add("REGNO", typeof(int));
+            ModMK2162A_Main.gdtbMain.PrimaryKey = new DataColumn[] { ModMK2162A_Main.gdtbMain.Columns["TENPO"], ModMK2162A_Main.gdtbMain.Columns["REGNO"] };
+            this.subﾃﾞｰﾀﾃｰﾌﾞﾙ純売上();
+            this.subﾃﾞｰﾀﾃｰﾌﾞﾙﾃﾝﾀﾞｰ();
+            this.subﾃﾞｰﾀﾃｰﾌﾞﾙ在高();
+            this.subﾃﾞｰﾀﾃｰﾌﾞﾙ入金();
+            this.subﾃﾞｰﾀﾃｰﾌﾞﾙ出金();
+            this.subﾃﾞｰﾀﾃｰﾌﾞﾙ消費税計算();
+            this.subﾃﾞｰﾀﾃｰﾌﾞﾙ生産性分析();
+            this.subﾃﾞｰﾀﾃｰﾌﾞﾙﾎﾟｲﾝﾄ分析();
+
+            this.subMake_Main_Sql();
+            this.mudtOutTable_1 = this.fncGetDataTable();
+            this.subMake_Nebik_Sql();
+            this.mudtOutTable_2 = this.fncGetDataTable();
+
+            this.subdtbData_To_dtbMain_Syori();
+
+            this.dgv集計.DataSource = ModMK2162A_Main.gdtbMain;
+        }
+
+        #endregion
+
         #region 値の取得
 
 
@@ -134,6 +196,139 @@ namespace MK2162A
             // ORDER BY applies to the whole union, not to the last branch.
             this.mstrSQL += " ORDER BY 1,2,3 ";
         }
+        /// <summary>
+        ///     Main_Sql（明細 URTZK の取得）
+        /// </summary>
+        private void subMake_Main_Sql()
+        {
+            this.mstrSQL = "";
+            this.mstrSQL += " SELECT ";
+            this.mstrSQL += "       NVL(A.TENPO,0) AS GTENPO, ";
+            this.mstrSQL += "       NVL(A.REGNO,0) AS GREGNO, ";
+            this.mstrSQL += "       NVL(A.DENP,0) AS GDENP, ";
+            this.mstrSQL += "       NVL(A.ITEMKUBN,0) AS GITEMKUBN, ";
+            this.mstrSQL += "       NVL(A.DATA1,0) AS GDATA1, ";
+            this.mstrSQL += "       NVL(A.DATA2,0) AS GDATA2, ";
+            this.mstrSQL += "       NVL(A.DATA3,0) AS GDATA3, ";
+            this.mstrSQL += "       NVL(A.DATA4,0) AS GDATA4, ";
+            this.mstrSQL += "       NVL(A.DATA5,0) AS GDATA5, ";
+            this.mstrSQL += "       NVL(A.DATA6,0) AS GDATA6, ";
+            this.mstrSQL += "       NVL(A.DATA7,0) AS GDATA7, ";
+            this.mstrSQL += "       NVL(A.DATA8,0) AS GDATA8, ";
+            this.mstrSQL += "       NVL(A.DATA9,0) AS GDATA9, ";
+            this.mstrSQL += "       NVL(A.DATA10,0) AS GDATA10, ";
+            this.mstrSQL += "       NVL(A.DATA11,0) AS GDATA11, ";
+            this.mstrSQL += "       NVL(A.DATA12,0) AS GDATA12, ";
+            this.mstrSQL += "       NVL(A.DATA13,0) AS GDATA13 ";
+            this.mstrSQL += " FROM  URTZK A ";
+            this.mstrSQL += " WHERE A.KAISYA = @KAISYA  AND A.DELDATE = 0 ";
+            this.subWhere＿共通();
+            this.mstrSQL += " ORDER BY 1,2,3 ";
+        }
+
+        /// <summary>
+        ///     共通条件（営業日の範囲）
+        /// </summary>
+        private void subWhere＿共通()
+        {
+            this.mstrSQL += " AND A.URIDATE BETWEEN @URIDATE_FROM AND @URIDATE_TO ";
+        }
+
+        /// <summary>
+        ///     mstrSQL を実行し、結果を返す（会社と営業日の範囲を yyyymmdd で渡す）
+        /// </summary>
+        private DataTable fncGetDataTable()
+        {
+            DataTable dtb = new DataTable();
+            using (MySqlConnection cn = new MySqlConnection(ModMK2162A_Main.gstrIniConnect))
+            using (MySqlDataAdapter da = new MySqlDataAdapter(this.mstrSQL, cn))
+            {
+                DateTime datFrom = this.dtp営業日From.Value;
+                DateTime datTo = this.dtp営業日To.Value;
+                da.SelectCommand.Parameters.AddWithValue("@KAISYA", ModMK2162A_Main.gintIni会社);
+                da.SelectCommand.Parameters.AddWithValue("@URIDATE_FROM", datFrom.Year * 10000 + datFrom.Month * 100 + datFrom.Day);
+                da.SelectCommand.Parameters.AddWithValue("@URIDATE_TO", datTo.Year * 10000 + datTo.Month * 100 + datTo.Day);
+                da.Fill(dtb);
+            }
+            return dtb;
+        }
+
+        /// <summary>
+        ///     値引取得：gItemData のキー（店舗・レジ、9999 は店舗計、99999 は全店計）に含まれる
+        ///     mudtOutTable_2 の値引を区分（GNKUBN）ごとに回数と金額で集計する
+        /// </summary>
+        private void sub値引き取得()
+        {
+            if (mintInitFlag == 0)
+            {
+                ModMK2162A_Main.gItemData.decUri_Nebik_1_Kai = 0;
+                ModMK2162A_Main.gItemData.decUri_Nebik_1_Kin = 0;
+                ModMK2162A_Main.gItemData.decUri_Nebik_2_Kai = 0;
+                ModMK2162A_Main.gItemData.decUri_Nebik_2_Kin = 0;
+                ModMK2162A_Main.gItemData.decUri_Nebik_3_Kai = 0;
+                ModMK2162A_Main.gItemData.decUri_Nebik_3_Kin = 0;
+                ModMK2162A_Main.gItemData.decUri_Nebik_4_Kai = 0;
+                ModMK2162A_Main.gItemData.decUri_Nebik_4_Kin = 0;
+                ModMK2162A_Main.gItemData.decUri_Nebik_5_Kai = 0;
+                ModMK2162A_Main.gItemData.decUri_Nebik_5_Kin = 0;
+                ModMK2162A_Main.gItemData.decUri_NEBIK_7_Kai = 0;
+                ModMK2162A_Main.gItemData.decUri_NEBIK_7_Kin = 0;
+                ModMK2162A_Main.gItemData.decUri_NEBIK_8_Kai = 0;
+                ModMK2162A_Main.gItemData.decUri_NEBIK_8_Kin = 0;
+                ModMK2162A_Main.gItemData.decUri_NEBIK_9_Kai = 0;
+                ModMK2162A_Main.gItemData.decUri_NEBIK_9_Kin = 0;
+                mintInitFlag = 1;
+            }
+
+            foreach (DataRow dROW in this.mudtOutTable_2.Rows)
+            {
+                if (ModMK2162A_Main.gItemData.intTENPO != 99999)
+                {
+                    if (Conversions.ToInteger(dROW["GTENPO"]) != ModMK2162A_Main.gItemData.intTENPO)
+                    { continue; }
+                    if (ModMK2162A_Main.gItemData.intRegno != 9999 && Conversions.ToInteger(dROW["GREGNO"]) != ModMK2162A_Main.gItemData.intRegno)
+                    { continue; }
+                }
+
+                decimal decNebik = Conversions.ToDecimal(dROW["GNEBIK"]);
+                switch (Conversions.ToInteger(dROW["GNKUBN"]))
+                {
+                    case 1:
+                        ModMK2162A_Main.gItemData.decUri_Nebik_1_Kai += 1;
+                        ModMK2162A_Main.gItemData.decUri_Nebik_1_Kin += decNebik;
+                        break;
+                    case 2:
+                        ModMK2162A_Main.gItemData.decUri_Nebik_2_Kai += 1;
+                        ModMK2162A_Main.gItemData.decUri_Nebik_2_Kin += decNebik;
+                        break;
+                    case 3:
+                        ModMK2162A_Main.gItemData.decUri_Nebik_3_Kai += 1;
+                        ModMK2162A_Main.gItemData.decUri_Nebik_3_Kin += decNebik;
+                        break;
+                    case 4:
+                        ModMK2162A_Main.gItemData.decUri_Nebik_4_Kai += 1;
+                        ModMK2162A_Main.gItemData.decUri_Nebik_4_Kin += decNebik;
+                        break;
+                    case 5:
+                        ModMK2162A_Main.gItemData.decUri_Nebik_5_Kai += 1;
+                        ModMK2162A_Main.gItemData.decUri_Nebik_5_Kin += decNebik;
+                        break;
+                    case 7:
+                        ModMK2162A_Main.gItemData.decUri_NEBIK_7_Kai += 1;
+                        ModMK2162A_Main.gItemData.decUri_NEBIK_7_Kin += decNebik;
+                        break;
+                    case 8:
+                        ModMK2162A_Main.gItemData.decUri_NEBIK_8_Kai += 1;
+                        ModMK2162A_Main.gItemData.decUri_NEBIK_8_Kin += decNebik;
+                        break;
+                    case 9:
+                        ModMK2162A_Main.gItemData.decUri_NEBIK_9_Kai += 1;
+                        ModMK2162A_Main.gItemData.decUri_NEBIK_9_Kin += decNebik;
+                        break;
+                }
+            }
+        }
+
         /// <summary>
         /// Passes each fetched row in mudtOutTable_1, in order, to subRowData_Syori; an empty table
         /// makes cntMax -1 and the loop does nothing.
