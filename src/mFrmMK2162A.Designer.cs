@@ -95,9 +95,9 @@ namespace MK2162A
             //
             //btn実行
             //
-            this.btn実行.Location = new System.Drawing.Point(590, 10);
+            this.btn実行.Location = new System.Drawing.Point(590, 7);
             this.btn実行.Name = "btn実行";
-            this.btn実行.Size = new System.Drawing.Size(80, 24);
+            this.btn実行.Size = new System.Drawing.Size(80, 30);
             this.btn実行.Text = "実行";
             this.btn実行.Click += new System.EventHandler(this.btn実行_Click);
             //
