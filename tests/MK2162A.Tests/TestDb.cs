@@ -15,11 +15,12 @@ namespace MK2162A.Tests
     internal static class TestDb
     {
         internal const int Day = 20261201;
+        private const string Connect = "Server=127.0.0.1;Port=3306;Database=mk2162a;User ID=mk2162a;Password=mk2162a";
         private static int intDenp;
 
         internal static void Exec(string strSql, params object[] values)
         {
-            using (MySqlConnection cn = new MySqlConnection("Server=127.0.0.1;Port=3306;Database=mk2162a;User ID=mk2162a;Password=mk2162a"))
+            using (MySqlConnection cn = new MySqlConnection(Connect))
             using (MySqlCommand cmd = new MySqlCommand(strSql, cn))
             {
                 for (int i = 0; i < values.Length; i++)
@@ -68,7 +69,7 @@ namespace MK2162A.Tests
         internal static mFrmMK2162A Run(bool blnRegno = true, bool blnTenpo = true, bool blnAll = true)
         {
             ModMK2162A_Main.gintIni会社 = 1;
-            ModMK2162A_Main.gstrIniConnect = "Server=127.0.0.1;Port=3306;Database=mk2162a;User ID=mk2162a;Password=mk2162a";
+            ModMK2162A_Main.gstrIniConnect = Connect;
             mFrmMK2162A frm = new mFrmMK2162A();
             frm.Show();
             frm.dtp営業日From.Value = new DateTime(2026, 12, 1);
