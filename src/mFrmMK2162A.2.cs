@@ -674,8 +674,8 @@ namespace MK2162A
                 // - GDATA9) is then 900, and the non-taxable amount is 200.
                 ModMK2162A_Main.gItemData.decVat_T_Taxable_Uri = (Conversions.ToDecimal(dROW["GDATA3"]) - (Conversions.ToDecimal(dROW["GDATA10"]) + Conversions.ToDecimal(dROW["GDATA11"]) + Conversions.ToDecimal(dROW["GDATA9"])));
                 ModMK2162A_Main.gItemData.decVat_T_Taxable_Tax = decimal.Add(Conversions.ToDecimal(dROW["GDATA10"]), Conversions.ToDecimal(dROW["GDATA11"]));
-                // Code 50 sets the same sales tax field as code 3, so whichever of the two rows
-                // comes later decides its value.
+                // Code 50 sets the same sales tax field as code 3; subMain_Update adds it to
+                // URI_VAT_KIN for code 3 only, so the day's tax is counted once.
                 ModMK2162A_Main.gItemData.decUri_Vat_Kin = decimal.Add(Conversions.ToDecimal(dROW["GDATA10"]), Conversions.ToDecimal(dROW["GDATA11"]));
                 ModMK2162A_Main.gItemData.decVat_T_Taxable_Uris = Conversions.ToDecimal(dROW["GDATA3"]) - Conversions.ToDecimal(dROW["GDATA9"]);
                 ModMK2162A_Main.gItemData.decVat_N_Taxable_Uri = Conversions.ToDecimal(dROW["GDATA9"]);

@@ -167,8 +167,9 @@ namespace MK2162A
 
         /// <summary>
         /// Adds into the row the gItemData fields that item code intTYpe set in subRowData_Syori,
-        /// and only those: gItemData's amounts are not cleared between rows. The discount pairs
-        /// URI_NEBIK_n are set, not added, since sub値引き取得 totals the whole key each time.
+        /// and only those: gItemData's amounts are not cleared between rows. URI_VAT_KIN takes
+        /// the day's sales tax from code 3 alone; code 50's copy of it is not added. The discount
+        /// pairs URI_NEBIK_n are set, not added, since sub値引き取得 totals the whole key each time.
         /// </summary>
         private void subMain_Update(int intTYpe, DataRow row)
         {
@@ -393,7 +394,6 @@ namespace MK2162A
                     sub加算(row, "VAT_N_TAXABLE_URI", udtItem.decVat_N_Taxable_Uri);
                     sub加算(row, "VAT_N_TAXABLE_TAX", udtItem.decVat_N_Taxable_Tax);
                     sub加算(row, "VAT_N_TAXABLE_URIS", udtItem.decVat_N_Taxable_Uris);
-                    sub加算(row, "URI_VAT_KIN", udtItem.decUri_Vat_Kin);
                     break;
                 case 52:
                     sub加算(row, "PNT_RETURN", udtItem.decPnt_Return);

@@ -106,6 +106,24 @@ namespace MK2162A.Tests
         }
 
         [Fact]
+        public void TheDaysSalesTaxIsCountedOnceWhenCodes3And50BothCarryIt()
+        {
+            Clear();
+            Zk(1, 1, 1, 0, 0, 1100);
+            Zk(1, 1, 3, 0, 0, 0, 0, 0, 0, 0, 0, 0, 90, 10);
+            Zk(1, 1, 50, 0, 0, 1100, 0, 0, 0, 0, 0, 0, 90, 10);
+
+            using (TestDb.Run())
+            {
+                foreach (DataRow row in new[] { Row(1, 1), Row(1, 9999), Row(99999, 9999) })
+                {
+                    Assert.Equal(100m, Dec(row, "URI_VAT_KIN"));
+                    Assert.Equal(100m, Dec(row, "VAT_T_TAXABLE_TAX"));
+                }
+            }
+        }
+
+        [Fact]
         public void ALevelWhoseCheckBoxIsOffGetsNoRow()
         {
             Clear();
