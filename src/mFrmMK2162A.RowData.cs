@@ -256,9 +256,7 @@ namespace MK2162A
                     break;
                 case 11:
                 case 12:
-                    // Cases 11 and 12 decide the sign by comparing the code with C_担当者 (11), so
-                    // the pair splits the same way as the other pairs; so do C_レジ and C_F設定.
-                    if (Conversions.ToInteger(dROW["GITEMKUBN"]) == C_担当者)
+                    if (Conversions.ToInteger(dROW["GITEMKUBN"]) == 11)
                     {
                         if (Conversions.ToDecimal(dROW["GDATA1"]) >= 0)
                         {
@@ -314,7 +312,7 @@ namespace MK2162A
 
                 case 15:
                 case 16:
-                    if (Conversions.ToInteger(dROW["GITEMKUBN"]) == C_レジ)
+                    if (Conversions.ToInteger(dROW["GITEMKUBN"]) == 15)
                     {
                         if (Conversions.ToDecimal(dROW["GDATA1"]) >= 0)
                         {
@@ -342,7 +340,7 @@ namespace MK2162A
 
                 case 17:
                 case 18:
-                    if (Conversions.ToInteger(dROW["GITEMKUBN"]) == C_F設定)
+                    if (Conversions.ToInteger(dROW["GITEMKUBN"]) == 17)
                     {
                         if (Conversions.ToDecimal(dROW["GDATA1"]) >= 0)
                         {

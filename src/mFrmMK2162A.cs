@@ -10,11 +10,6 @@ namespace MK2162A
     {
         #region 定数・変数
 
-        // 点数引の対の先の項目区分（11/12, 15/16, 17/18）
-        private const int C_担当者 = 11;
-        private const int C_レジ = 15;
-        private const int C_F設定 = 17;
-
         private string mstrSQL;
         // 明細（URTZK）の取得行
         private DataTable mudtOutTable_1;
