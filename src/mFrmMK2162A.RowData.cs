@@ -185,7 +185,7 @@ namespace MK2162A
                 case 97:
                     if (Conversions.ToInteger(dROW["GDATA5"]) == 7)                     // カラム「GDATA5」値引きNO
                     {
-                        ModMK2162A_Main.gItemData.decUri_SNEBIK_7_Kai = ModMK2162A_Main.gItemData.decUri_SNEBIK_7_Kai + 1;
+                        ModMK2162A_Main.gItemData.decUri_SNEBIK_7_Kai += 1;
                         ModMK2162A_Main.gItemData.decUri_SNEBIK_7_Kin = Conversions.ToDecimal(dROW["GDATA6"]);
                     }
 
@@ -193,7 +193,7 @@ namespace MK2162A
                 case 98:
                     if (Conversions.ToInteger(dROW["GDATA5"]) == 8)                     // カラム「GDATA5」値引きNO
                     {
-                        ModMK2162A_Main.gItemData.decUri_SNEBIK_8_Kai = ModMK2162A_Main.gItemData.decUri_SNEBIK_8_Kai + 1;
+                        ModMK2162A_Main.gItemData.decUri_SNEBIK_8_Kai += 1;
                         ModMK2162A_Main.gItemData.decUri_SNEBIK_8_Kin = Conversions.ToDecimal(dROW["GDATA6"]);
                     }
 
@@ -201,7 +201,7 @@ namespace MK2162A
                 case 99:
                     if (Conversions.ToInteger(dROW["GDATA5"]) == 9)                     // カラム「GDATA5」値引きNO
                     {
-                        ModMK2162A_Main.gItemData.decUri_SNEBIK_9_Kai = ModMK2162A_Main.gItemData.decUri_SNEBIK_9_Kai + 1;
+                        ModMK2162A_Main.gItemData.decUri_SNEBIK_9_Kai += 1;
                         ModMK2162A_Main.gItemData.decUri_SNEBIK_9_Kin = Conversions.ToDecimal(dROW["GDATA6"]);
                     }
 
@@ -213,7 +213,7 @@ namespace MK2162A
             {
                 // Sales tax is the sum of the two tax columns. For example, GDATA10 = 90 and
                 // GDATA11 = 10 give 100.
-                ModMK2162A_Main.gItemData.decUri_Vat_Kin = decimal.Add(Conversions.ToDecimal(dROW["GDATA10"]), Conversions.ToDecimal(dROW["GDATA11"]));
+                ModMK2162A_Main.gItemData.decUri_Vat_Kin = Conversions.ToDecimal(dROW["GDATA10"]) + Conversions.ToDecimal(dROW["GDATA11"]);
             }
 
 
@@ -536,52 +536,52 @@ namespace MK2162A
                 // Deposit codes 30 to 39 map in order to slots 1 to 10. The count goes up by one
                 // and the amount is replaced by GDATA1.
                 case 30:
-                    ModMK2162A_Main.gItemData.decNyk_1_Kai = decimal.Add(ModMK2162A_Main.gItemData.decNyk_1_Kai, 1);
+                    ModMK2162A_Main.gItemData.decNyk_1_Kai += 1;
                     ModMK2162A_Main.gItemData.decNyk_1_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 31:
-                    ModMK2162A_Main.gItemData.decNyk_2_Kai = decimal.Add(ModMK2162A_Main.gItemData.decNyk_2_Kai, 1);
+                    ModMK2162A_Main.gItemData.decNyk_2_Kai += 1;
                     ModMK2162A_Main.gItemData.decNyk_2_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 32:
-                    ModMK2162A_Main.gItemData.decNyk_3_Kai = decimal.Add(ModMK2162A_Main.gItemData.decNyk_3_Kai, 1);
+                    ModMK2162A_Main.gItemData.decNyk_3_Kai += 1;
                     ModMK2162A_Main.gItemData.decNyk_3_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 33:
-                    ModMK2162A_Main.gItemData.decNyk_4_Kai = decimal.Add(ModMK2162A_Main.gItemData.decNyk_4_Kai, 1);
+                    ModMK2162A_Main.gItemData.decNyk_4_Kai += 1;
                     ModMK2162A_Main.gItemData.decNyk_4_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 34:
-                    ModMK2162A_Main.gItemData.decNyk_5_Kai = decimal.Add(ModMK2162A_Main.gItemData.decNyk_5_Kai, 1);
+                    ModMK2162A_Main.gItemData.decNyk_5_Kai += 1;
                     ModMK2162A_Main.gItemData.decNyk_5_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 35:
-                    ModMK2162A_Main.gItemData.decNyk_6_Kai = decimal.Add(ModMK2162A_Main.gItemData.decNyk_6_Kai, 1);
+                    ModMK2162A_Main.gItemData.decNyk_6_Kai += 1;
                     ModMK2162A_Main.gItemData.decNyk_6_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 36:
-                    ModMK2162A_Main.gItemData.decNyk_7_Kai = decimal.Add(ModMK2162A_Main.gItemData.decNyk_7_Kai, 1);
+                    ModMK2162A_Main.gItemData.decNyk_7_Kai += 1;
                     ModMK2162A_Main.gItemData.decNyk_7_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 37:
-                    ModMK2162A_Main.gItemData.decNyk_8_Kai = decimal.Add(ModMK2162A_Main.gItemData.decNyk_8_Kai, 1);
+                    ModMK2162A_Main.gItemData.decNyk_8_Kai += 1;
                     ModMK2162A_Main.gItemData.decNyk_8_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 38:
-                    ModMK2162A_Main.gItemData.decNyk_9_Kai = decimal.Add(ModMK2162A_Main.gItemData.decNyk_9_Kai, 1);
+                    ModMK2162A_Main.gItemData.decNyk_9_Kai += 1;
                     ModMK2162A_Main.gItemData.decNyk_9_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 39:
-                    ModMK2162A_Main.gItemData.decNyk_10_Kai = decimal.Add(ModMK2162A_Main.gItemData.decNyk_10_Kai, 1);
+                    ModMK2162A_Main.gItemData.decNyk_10_Kai += 1;
                     ModMK2162A_Main.gItemData.decNyk_10_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
             }
@@ -591,52 +591,52 @@ namespace MK2162A
                 // Withdrawal codes 40 to 49 map in order to slots 1 to 10, and follow the same
                 // count and amount rule as deposits.
                 case 40:
-                    ModMK2162A_Main.gItemData.decSyk_1_Kai = decimal.Add(ModMK2162A_Main.gItemData.decSyk_1_Kai, 1);
+                    ModMK2162A_Main.gItemData.decSyk_1_Kai += 1;
                     ModMK2162A_Main.gItemData.decSyk_1_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 41:
-                    ModMK2162A_Main.gItemData.decSyk_2_Kai = decimal.Add(ModMK2162A_Main.gItemData.decSyk_2_Kai, 1);
+                    ModMK2162A_Main.gItemData.decSyk_2_Kai += 1;
                     ModMK2162A_Main.gItemData.decSyk_2_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 42:
-                    ModMK2162A_Main.gItemData.decSyk_3_Kai = decimal.Add(ModMK2162A_Main.gItemData.decSyk_3_Kai, 1);
+                    ModMK2162A_Main.gItemData.decSyk_3_Kai += 1;
                     ModMK2162A_Main.gItemData.decSyk_3_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 43:
-                    ModMK2162A_Main.gItemData.decSyk_4_Kai = decimal.Add(ModMK2162A_Main.gItemData.decSyk_4_Kai, 1);
+                    ModMK2162A_Main.gItemData.decSyk_4_Kai += 1;
                     ModMK2162A_Main.gItemData.decSyk_4_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 44:
-                    ModMK2162A_Main.gItemData.decSyk_5_Kai = decimal.Add(ModMK2162A_Main.gItemData.decSyk_5_Kai, 1);
+                    ModMK2162A_Main.gItemData.decSyk_5_Kai += 1;
                     ModMK2162A_Main.gItemData.decSyk_5_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 45:
-                    ModMK2162A_Main.gItemData.decSyk_6_Kai = decimal.Add(ModMK2162A_Main.gItemData.decSyk_6_Kai, 1);
+                    ModMK2162A_Main.gItemData.decSyk_6_Kai += 1;
                     ModMK2162A_Main.gItemData.decSyk_6_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 46:
-                    ModMK2162A_Main.gItemData.decSyk_7_Kai = decimal.Add(ModMK2162A_Main.gItemData.decSyk_7_Kai, 1);
+                    ModMK2162A_Main.gItemData.decSyk_7_Kai += 1;
                     ModMK2162A_Main.gItemData.decSyk_7_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 47:
-                    ModMK2162A_Main.gItemData.decSyk_8_Kai = decimal.Add(ModMK2162A_Main.gItemData.decSyk_8_Kai, 1);
+                    ModMK2162A_Main.gItemData.decSyk_8_Kai += 1;
                     ModMK2162A_Main.gItemData.decSyk_8_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 48:
-                    ModMK2162A_Main.gItemData.decSyk_9_Kai = decimal.Add(ModMK2162A_Main.gItemData.decSyk_9_Kai, 1);
+                    ModMK2162A_Main.gItemData.decSyk_9_Kai += 1;
                     ModMK2162A_Main.gItemData.decSyk_9_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
                 case 49:
-                    ModMK2162A_Main.gItemData.decSyk_10_Kai = decimal.Add(ModMK2162A_Main.gItemData.decSyk_10_Kai, 1);
+                    ModMK2162A_Main.gItemData.decSyk_10_Kai += 1;
                     ModMK2162A_Main.gItemData.decSyk_10_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
                     break;
 
@@ -650,7 +650,7 @@ namespace MK2162A
                 case 92:
                     ModMK2162A_Main.gItemData.decCANCEL2_Kai = 1;
                     // The second cancel and void kinds store GDATA3 negated, so 300 becomes -300.
-                    ModMK2162A_Main.gItemData.decCANCEL2_Kin = decimal.Multiply(Conversions.ToDecimal(dROW["GDATA3"]), -1);
+                    ModMK2162A_Main.gItemData.decCANCEL2_Kin = -Conversions.ToDecimal(dROW["GDATA3"]);
                     break;
 
                 case 93:
@@ -660,7 +660,7 @@ namespace MK2162A
 
                 case 94:
                     ModMK2162A_Main.gItemData.decVOID2_Kai = 1;
-                    ModMK2162A_Main.gItemData.decVOID2_Kin = decimal.Multiply(Conversions.ToDecimal(dROW["GDATA3"]), -1);
+                    ModMK2162A_Main.gItemData.decVOID2_Kin = -Conversions.ToDecimal(dROW["GDATA3"]);
                     break;
             }
 
@@ -671,19 +671,18 @@ namespace MK2162A
                 // in GDATA9. For example, 1100 - (90 + 10 + 200) = 800. The taxable gross (GDATA3
                 // - GDATA9) is then 900, and the non-taxable amount is 200.
                 ModMK2162A_Main.gItemData.decVat_T_Taxable_Uri = (Conversions.ToDecimal(dROW["GDATA3"]) - (Conversions.ToDecimal(dROW["GDATA10"]) + Conversions.ToDecimal(dROW["GDATA11"]) + Conversions.ToDecimal(dROW["GDATA9"])));
-                ModMK2162A_Main.gItemData.decVat_T_Taxable_Tax = decimal.Add(Conversions.ToDecimal(dROW["GDATA10"]), Conversions.ToDecimal(dROW["GDATA11"]));
+                ModMK2162A_Main.gItemData.decVat_T_Taxable_Tax = Conversions.ToDecimal(dROW["GDATA10"]) + Conversions.ToDecimal(dROW["GDATA11"]);
                 // Code 50 sets the same sales tax field as code 3; subMain_Update adds it to
                 // URI_VAT_KIN for code 3 only, so the day's tax is counted once.
-                ModMK2162A_Main.gItemData.decUri_Vat_Kin = decimal.Add(Conversions.ToDecimal(dROW["GDATA10"]), Conversions.ToDecimal(dROW["GDATA11"]));
+                ModMK2162A_Main.gItemData.decUri_Vat_Kin = Conversions.ToDecimal(dROW["GDATA10"]) + Conversions.ToDecimal(dROW["GDATA11"]);
                 ModMK2162A_Main.gItemData.decVat_T_Taxable_Uris = Conversions.ToDecimal(dROW["GDATA3"]) - Conversions.ToDecimal(dROW["GDATA9"]);
                 ModMK2162A_Main.gItemData.decVat_N_Taxable_Uri = Conversions.ToDecimal(dROW["GDATA9"]);
                 ModMK2162A_Main.gItemData.decVat_N_Taxable_Tax = 0;
                 ModMK2162A_Main.gItemData.decVat_N_Taxable_Uris = Conversions.ToDecimal(dROW["GDATA9"]);
             }
 
-            // The non-short-circuit | evaluates both conversions, so a bad GITEMKUBN throws either
-            // way. Codes 60 and 61 write the same fields, and the later row wins.
-            if (Conversions.ToInteger(dROW["GITEMKUBN"]) == 60 | Conversions.ToInteger(dROW["GITEMKUBN"]) == 61)
+            // Codes 60 and 61 write the same fields, and the later row wins.
+            if (Conversions.ToInteger(dROW["GITEMKUBN"]) == 60 || Conversions.ToInteger(dROW["GITEMKUBN"]) == 61)
             {
                 // Sales here exclude both tax columns. For example, 1100 - 90 - 10 = 1000.
                 ModMK2162A_Main.gItemData.decPdc_Uri = (Conversions.ToDecimal(dROW["GDATA3"]) - Conversions.ToDecimal(dROW["GDATA10"]) - Conversions.ToDecimal(dROW["GDATA11"]));
