@@ -14,7 +14,7 @@ namespace MK2162A
         /// counter is zeroed first so subMain_Update only has to write the fields it knows about;
         /// anything it leaves alone stays 0 rather than DBNull.
         /// </summary>
-        private void subMain_Insert(int intTYpe)
+        private void subMain_Insert(int intType)
         {
             // NewRow takes its columns from gdtbMain. Every column name assigned below must exist
             // in that table, or the indexer throws ArgumentException.
@@ -157,7 +157,7 @@ namespace MK2162A
             // Runs before Rows.Add, so the row is still detached here. Values written by
             // subMain_Update are in place before the table sees the row. If it throws, the table
             // is left unchanged.
-            subMain_Update(intTYpe, rowwk);
+            subMain_Update(intType, rowwk);
 
             // Adds the row to the in-memory table only. A constraint on the table, such as a key
             // built from TENPO and REGNO, rejects a duplicate here with an exception.
@@ -166,16 +166,16 @@ namespace MK2162A
         }
 
         /// <summary>
-        /// Adds into the row the gItemData fields that item code intTYpe set in subRowData_Syori,
+        /// Adds into the row the gItemData fields that item code intType set in subRowData_Syori,
         /// and only those: gItemData's amounts are not cleared between rows. URI_VAT_KIN takes
         /// the day's sales tax from code 3 alone; code 50's copy of it is not added. The discount
         /// pairs URI_NEBIK_n are set, not added, since sub値引き取得 totals the whole key each time.
         /// </summary>
-        private void subMain_Update(int intTYpe, DataRow row)
+        private void subMain_Update(int intType, DataRow row)
         {
             ModMK2162A_Main.typItemData udtItem = ModMK2162A_Main.gItemData;
 
-            switch (intTYpe)
+            switch (intType)
             {
                 case 1:
                     sub加算(row, "URI_TOTAL_URI_KAI", udtItem.decUri_Total_Uri_Kai);
@@ -403,7 +403,7 @@ namespace MK2162A
                 case 60:
                 case 61:
                     // 生産性分析：全体の組と区分の組（60 は末尾 0、61 は末尾 1）
-                    foreach (string strSet in new string[] { "", (intTYpe - 60).ToString() })
+                    foreach (string strSet in new string[] { "", (intType - 60).ToString() })
                     {
                         sub加算(row, "PDC_URI" + strSet, udtItem.decPdc_Uri);
                         sub加算(row, "PDC_KOSU" + strSet, udtItem.decPdc_Kosu);

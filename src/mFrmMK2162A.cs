@@ -12,9 +12,9 @@ namespace MK2162A
 
         private string mstrSQL;
         // 明細（URTZK）の取得行
-        private DataTable mudtOutTable_1;
+        private DataTable mdtbMeisai;
         // 値引（URTZM）の取得行
-        private DataTable mudtOutTable_2;
+        private DataTable mdtbNebik;
         private int mintInitFlag;
         private int mintInitFlag_Sub;
 
@@ -50,9 +50,9 @@ namespace MK2162A
             this.subﾃﾞｰﾀﾃｰﾌﾞﾙﾎﾟｲﾝﾄ分析();
 
             this.subMake_Main_Sql();
-            this.mudtOutTable_1 = this.fncGetDataTable();
+            this.mdtbMeisai = this.fncGetDataTable();
             this.subMake_Nebik_Sql();
-            this.mudtOutTable_2 = this.fncGetDataTable();
+            this.mdtbNebik = this.fncGetDataTable();
 
             this.subdtbData_To_dtbMain_Syori();
 
@@ -250,7 +250,7 @@ namespace MK2162A
 
         /// <summary>
         ///     値引取得：gItemData のキー（店舗・レジ、9999 は店舗計、99999 は全店計）に含まれる
-        ///     mudtOutTable_2 の値引を区分（GNKUBN）ごとに回数と金額で集計する
+        ///     mdtbNebik の値引を区分（GNKUBN）ごとに回数と金額で集計する
         /// </summary>
         private void sub値引き取得()
         {
@@ -275,7 +275,7 @@ namespace MK2162A
                 mintInitFlag = 1;
             }
 
-            foreach (DataRow dROW in this.mudtOutTable_2.Rows)
+            foreach (DataRow dROW in this.mdtbNebik.Rows)
             {
                 if (ModMK2162A_Main.gItemData.intTENPO != 99999)
                 {
@@ -325,21 +325,21 @@ namespace MK2162A
         }
 
         /// <summary>
-        /// Passes each fetched row in mudtOutTable_1, in order, to subRowData_Syori; an empty table
+        /// Passes each fetched row in mdtbMeisai, in order, to subRowData_Syori; an empty table
         /// makes cntMax -1 and the loop does nothing.
         /// </summary>
         private void subdtbData_To_dtbMain_Syori()
         {
 
-            int lngIndex = 0;
-            int cntMax = this.mudtOutTable_1.Rows.Count - 1;
-            for (lngIndex = 0; lngIndex <= cntMax; lngIndex++)
+            int intIndex = 0;
+            int cntMax = this.mdtbMeisai.Rows.Count - 1;
+            for (intIndex = 0; intIndex <= cntMax; intIndex++)
             {
                 // Both flags are reset before every row so state from the previous row does not
                 // carry over into subRowData_Syori.
                 mintInitFlag = 0;
                 this.mintInitFlag_Sub = 0;
-                subRowData_Syori(mudtOutTable_1.Rows[lngIndex]);
+                subRowData_Syori(mdtbMeisai.Rows[intIndex]);
             }
         }
         #endregion
