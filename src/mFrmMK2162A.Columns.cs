@@ -1,6 +1,3 @@
-using System;
-using System.Windows.Forms;
-
 namespace MK2162A
 {
     partial class mFrmMK2162A : System.Windows.Forms.Form

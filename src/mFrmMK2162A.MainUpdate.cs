@@ -1,8 +1,5 @@
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Data;
-using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 namespace MK2162A
 {
