@@ -716,10 +716,9 @@ namespace MK2162A
             // 格納処理（店舗全体、レジ全体、全店全体を含む）
             if (ModMK2162A_Main.gblnItemRegno)
             {
-                // Both init flags are cleared before each pass, so sub値引き取得 starts fresh for every
+                // The init flag is cleared before each pass, so sub値引き取得 starts fresh for every
                 // key level.
                 mintInitFlag = 0;
-                mintInitFlag_Sub = 0;
                 sub値引き取得();
                 // テーブル「gdtbMain」主キー設定済
                 object[] dbKey = new object[2] { ModMK2162A_Main.gItemData.intTENPO, ModMK2162A_Main.gItemData.intRegno };
@@ -740,7 +739,6 @@ namespace MK2162A
                 // changed, the value stays 9999 for the all-store pass that follows.
                 ModMK2162A_Main.gItemData.intRegno = 9999;
                 mintInitFlag = 0;
-                mintInitFlag_Sub = 0;
                 sub値引き取得();
                 // テーブル「gdtbMain」主キー設定済
                 object[] dbKey = new object[2] { ModMK2162A_Main.gItemData.intTENPO, ModMK2162A_Main.gItemData.intRegno };
@@ -760,7 +758,6 @@ namespace MK2162A
                 ModMK2162A_Main.gItemData.intTENPO = 99999;
                 ModMK2162A_Main.gItemData.intRegno = 9999;
                 mintInitFlag = 0;
-                mintInitFlag_Sub = 0;
                 sub値引き取得();
                 // テーブル「gdtbMain」主キー設定済
                 object[] dbKey = new object[2] { ModMK2162A_Main.gItemData.intTENPO, ModMK2162A_Main.gItemData.intRegno };

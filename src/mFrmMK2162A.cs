@@ -16,7 +16,6 @@ namespace MK2162A
         // 値引（URTZM）の取得行
         private DataTable mdtbNebik;
         private int mintInitFlag;
-        private int mintInitFlag_Sub;
 
         #endregion
 
@@ -335,10 +334,9 @@ namespace MK2162A
             int cntMax = this.mdtbMeisai.Rows.Count - 1;
             for (intIndex = 0; intIndex <= cntMax; intIndex++)
             {
-                // Both flags are reset before every row so state from the previous row does not
+                // The flag is reset before every row so state from the previous row does not
                 // carry over into subRowData_Syori.
                 mintInitFlag = 0;
-                this.mintInitFlag_Sub = 0;
                 subRowData_Syori(mdtbMeisai.Rows[intIndex]);
             }
         }
